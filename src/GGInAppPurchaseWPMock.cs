@@ -8,15 +8,18 @@ namespace GGUnityUtilWP
 		public OnPurchaseComplete onPurchaseComplete;
 		
 		/// <summary>
-		/// Neither method raises onListingComplete or onPurchaseComplete, so callers waiting on
-		/// them never hear back.
+		/// The mock takes no payment: listings load, and every purchase answers unpaid.
 		/// </summary>
 		public void LoadProductListings( string[] productIds )
 			{
+			if (onListingComplete != null)
+				onListingComplete(true);
 			}
 
 		public void Purchase (string productId)
 			{
+			if (onPurchaseComplete != null)
+				onPurchaseComplete(productId, false);
 			}
 		}
 	}
