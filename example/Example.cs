@@ -10,3 +10,6 @@ store.onPurchaseComplete = (id, ok) => Console.WriteLine("purchase " + id + " pa
 store.LoadProductListings(new[] { "coins", "noads" });
 store.Purchase("coins");
 store.PollCompletedPurchase();
+
+GGSupportMenu.ShowRateApp();
+Console.WriteLine("network: " + GGSupportMenu.IsNetworkConnected() + ", Wi-Fi: " + GGSupportMenu.IsWifiConnected());

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Net.NetworkInformation;
 
 namespace GGUnityUtilWP
 {
@@ -9,6 +10,7 @@ public class GGSupportMenu
 	/// Messages are silently dropped while no delegate is assigned.
 	/// </summary>
 	public static MessageDelegate messageDelegate;
+	public static string facebookPageUrl = "https://www.facebook.com/";
 
 	public static void SendMessage( string message )
 		{
@@ -17,30 +19,37 @@ public class GGSupportMenu
 		}
 		
 	/// <summary>
-	/// These calls always report true, whatever the device state or argument.
+	/// The store calls open their links through Application.OpenURL and report true; the network
+	/// calls read the device's network interfaces.
 	/// </summary>
 	public static bool ShowRateApp( )
 		{
+		Application.OpenURL("zune:reviewapp");
 		return true;
 		}
 
 	public static bool OpenStoreUrl( string packageName )
 		{
+		Application.OpenURL("zune:navigate?appid=" + packageName);
 		return true;
 		}
 		
 	public static bool IsNetworkConnected()
 		{
-		return true;
+		return NetworkInterface.GetIsNetworkAvailable();
 		}
 		
 	public static bool IsWifiConnected()
 		{
-		return true;
+		foreach (NetworkInterface network in NetworkInterface.GetAllNetworkInterfaces())
+			if (network.NetworkInterfaceType == NetworkInterfaceType.Wireless80211 && network.OperationalStatus == OperationalStatus.Up)
+				return true;
+		return false;
 		}
 		
 	public static void ShowFacebookLike()
 		{
+		Application.OpenURL(facebookPageUrl);
 		}
 
 	}

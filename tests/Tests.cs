@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using GGUnityUtilWP;
 using UnityEngine;
 using Xunit;
@@ -37,5 +39,21 @@ public class Tests
 		store.Purchase("gold");
 		store.PollCompletedPurchase();
 		Assert.Equal(new[] { "listing True", "gold True", "gold False" }, heard);
+	}
+
+	[Fact]
+	public void SupportMenu()
+	{
+		var output = new StringWriter();
+		System.Console.SetOut(output);
+		string message = null;
+		GGSupportMenu.messageDelegate = m => message = m;
+		GGSupportMenu.SendMessage("hi");
+		Assert.Equal("hi", message);
+		Assert.True(GGSupportMenu.ShowRateApp());
+		Assert.True(GGSupportMenu.OpenStoreUrl("game"));
+		GGSupportMenu.ShowFacebookLike();
+		Assert.Equal("OpenURL zune:reviewapp\nOpenURL zune:navigate?appid=game\nOpenURL https://www.facebook.com/\n", output.ToString());
+		Assert.Equal(NetworkInterface.GetAllNetworkInterfaces().Any(n => n.NetworkInterfaceType == NetworkInterfaceType.Wireless80211 && n.OperationalStatus == OperationalStatus.Up), GGSupportMenu.IsWifiConnected());
 	}
 }
